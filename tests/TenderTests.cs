@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -23,6 +24,29 @@ namespace TenderPages.Tests
 			finally
 			{
 				window.Close();
+			}
+		}
+
+		[Fact]
+		public void LayoutAndCaptionsComeFromResourcesButStatusTextFromProgram()
+		{
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(Tender));
+			using (Tender window = new Tender())
+			{
+				foreach (Control control in window.Controls)
+				{
+					string text = resources.GetString(control.Name + ".Text");
+					if (control.Name == "statusBar")
+					{
+						Assert.NotNull(text);
+						Assert.Equal("Text aus dem Programm", control.Text);
+						continue;
+					}
+					Assert.Equal(resources.GetObject(control.Name + ".Location"), control.Location);
+					Assert.Equal(resources.GetObject(control.Name + ".Size"), control.Size);
+					if (text != null)
+						Assert.Equal(text, control.Text);
+				}
 			}
 		}
 	}
