@@ -49,5 +49,17 @@ namespace TenderPages.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void TenderTakesDatesInLongFormatAndDescriptionOnSeveralLines()
+		{
+			Tender window = new Tender();
+			using (window)
+			{
+				Assert.True(((TextBox)window.Controls["txtDescription"]).Multiline);
+				Assert.Equal(4, window.Controls.OfType<DateTimePicker>().Count(picker => picker.Format == DateTimePickerFormat.Long));
+			}
+			Assert.True(window.IsDisposed);
+		}
 	}
 }
